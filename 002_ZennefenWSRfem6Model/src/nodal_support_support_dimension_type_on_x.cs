@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Zennefen.WS.Rfem6.Model {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlType(Namespace="http://www.zennefen.com/rfem.xsd")]
+    [System.Serializable()]
+    [GeneratedCodeAttribute("svcutil", "4.7.3062.0")]
+    public enum nodal_support_support_dimension_type_on_x {
+        
+        /// <remarks/>
+        SUPPORT_DIMENSION_TYPE_CIRCULAR,
+        
+        /// <remarks/>
+        SUPPORT_DIMENSION_TYPE_NONE,
+        
+        /// <remarks/>
+        SUPPORT_DIMENSION_TYPE_RECTANGULAR,
+    }
+}

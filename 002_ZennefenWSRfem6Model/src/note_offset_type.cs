@@ -1,0 +1,24 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Zennefen.WS.Rfem6.Model {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlType(Namespace="http://www.zennefen.com/rfem.xsd")]
+    [System.Serializable()]
+    [GeneratedCodeAttribute("svcutil", "4.7.3062.0")]
+    public enum note_offset_type {
+        
+        /// <remarks/>
+        OFFSET_TYPE_XY,
+        
+        /// <remarks/>
+        OFFSET_TYPE_XYZ,
+        
+        /// <remarks/>
+        OFFSET_TYPE_XZ,
+        
+        /// <remarks/>
+        OFFSET_TYPE_YZ,
+    }
+}

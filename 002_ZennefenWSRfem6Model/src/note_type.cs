@@ -1,0 +1,27 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Zennefen.WS.Rfem6.Model {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlType(Namespace="http://www.zennefen.com/rfem.xsd")]
+    [System.Serializable()]
+    [GeneratedCodeAttribute("svcutil", "4.7.3062.0")]
+    public enum note_type {
+        
+        /// <remarks/>
+        NOTE_TYPE_LINE,
+        
+        /// <remarks/>
+        NOTE_TYPE_MEMBER,
+        
+        /// <remarks/>
+        NOTE_TYPE_NODE,
+        
+        /// <remarks/>
+        NOTE_TYPE_POINT,
+        
+        /// <remarks/>
+        NOTE_TYPE_SURFACE,
+    }
+}

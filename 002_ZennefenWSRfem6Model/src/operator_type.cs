@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Zennefen.WS.Rfem6.Model {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlType(Namespace="http://www.zennefen.com/rfem.xsd")]
+    [System.Serializable()]
+    [GeneratedCodeAttribute("svcutil", "4.7.3062.0")]
+    public enum operator_type {
+        
+        /// <remarks/>
+        OPERATOR_AND,
+        
+        /// <remarks/>
+        OPERATOR_NONE,
+        
+        /// <remarks/>
+        OPERATOR_OR,
+    }
+}
