@@ -1,6 +1,11 @@
 namespace Zennefen.WS.Rfem6.Model {
     public partial class RfemModelClient : System.ServiceModel.ClientBase<Zennefen.WS.Rfem6.Model.IRfemModel>, Zennefen.WS.Rfem6.Model.IRfemModel {
         
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        Zennefen.WS.Rfem6.Model.get_results_for_stability_incremental_analysis_members_internal_forcesResponse Zennefen.WS.Rfem6.Model.IRfemModel.get_results_for_stability_incremental_analysis_members_internal_forces(Zennefen.WS.Rfem6.Model.get_results_for_stability_incremental_analysis_members_internal_forcesRequest request) {
+            return base.Channel.get_results_for_stability_incremental_analysis_members_internal_forces(request);
+        }
+        
         /// <summary>
         /// Packs the three arguments into a request message and returns the row array from the
         /// reply. loading_type and loading_no pick the load case or combination, and no picks the

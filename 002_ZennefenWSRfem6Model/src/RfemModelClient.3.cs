@@ -686,10 +686,20 @@ namespace Zennefen.WS.Rfem6.Model
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Zennefen.WS.Rfem6.Model.get_results_for_surfaces_equivalent_stresses_trescaResponse IRfemModel.get_results_for_surfaces_equivalent_stresses_tresca(Zennefen.WS.Rfem6.Model.get_results_for_surfaces_equivalent_stresses_trescaRequest request)
         {
-            // This explicit member has no public wrapper in this part of the class, so callers
-            // reach it through the interface or through the matching overload declared elsewhere
-            // in the partial class.
             return base.Channel.get_results_for_surfaces_equivalent_stresses_tresca(request);
+        }
+        
+        /// <summary>Load all surfaces_equivalent_stresses_tresca results.</summary>
+        /// <param name="loading_type">Loading (type: case_object_types).</param>
+        /// <param name="loading_no">Load case, combination or result combination number</param>
+        /// <param name="no">Surface No. (-1 means 'All objects' if exists)</param>
+        public Zennefen.WS.Rfem6.Model.surfaces_equivalent_stresses_tresca_row[] get_results_for_surfaces_equivalent_stresses_tresca(Zennefen.WS.Rfem6.Model.case_object_types loading_type, int loading_no, int no)
+        {
+            Zennefen.WS.Rfem6.Model.get_results_for_surfaces_equivalent_stresses_trescaRequest inValue = new get_results_for_surfaces_equivalent_stresses_trescaRequest();
+            inValue.loading_type = loading_type;
+            inValue.loading_no = loading_no;
+            inValue.no = no;
+            return ((IRfemModel)(this)).get_results_for_surfaces_equivalent_stresses_tresca(inValue).value;
         }
     }
 }

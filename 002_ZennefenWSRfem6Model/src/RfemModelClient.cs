@@ -2,6 +2,11 @@
 
 namespace Zennefen.WS.Rfem6.Model {
     public partial class RfemModelClient : System.ServiceModel.ClientBase<Zennefen.WS.Rfem6.Model.IRfemModel>, Zennefen.WS.Rfem6.Model.IRfemModel {
+        
+        public RfemModelClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
         /// <summary>
         /// Marked Advanced so editors hide this message-contract overload and callers see the
         /// flat-parameter wrapper below. It is an explicit interface member, reachable only through

@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using Zennefen.WS.Rfem6.Model;
 
 namespace SetConstructionStages
 {
@@ -8,5 +9,16 @@ namespace SetConstructionStages
         /// Shared static endpoint; every reader sees the latest assignment, null until set.
         /// </summary>
         public static System.ServiceModel.EndpointAddress Address { get; set; } 
+
+        static void Main(string[] args)
+        {
+            Address = new EndpointAddress(args[0]);
+            RfemModelClient client = new RfemModelClient(new BasicHttpBinding(), Address);
+            foreach (summary_row row in client.get_results_for_summary(case_object_types.CASE_OBJECT_TYPE_LOAD_CASE, int.Parse(args[1])))
+            {
+                System.Console.WriteLine(row.no + " " + row.description);
+            }
+            client.Close();
+        }
     }
 }
